@@ -479,11 +479,11 @@ namespace WpfApplication1
             //Сохраняем прошлое соответствие
             LevP = Lev;
             // Сумма времени на выполнение
-            for (int i = 0; i <= 33; i++)
+            for (int i = 0; i <= 34; i++)
             {
-                // Adds up the time of every recorded transition with both indices in 0..33, in
+                // Adds up the time of every recorded transition with both indices in 0..34, in
                 // tenths of a second.
-                for (int j = 0; j <= 33; j++)
+                for (int j = 0; j <= 34; j++)
                 {
                     time_vip = time_vip + TimePerehodov[i, j];
                 }
