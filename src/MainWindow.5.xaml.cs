@@ -36,7 +36,7 @@ namespace WpfApplication1
                 if ((Dey == 4) | (Dey == 6))
                     new_fee = k - CountOfAssociates;
                 Fee = Fee + new_fee;
-                sv_Fee = "0";
+                sv_Fee = "1";
             }
             else
             {

@@ -79,7 +79,9 @@ namespace WpfApplication1
             // Every remaining line has a fixed layout. Characters 0 to 3 are X, characters 4 to 7
             // are Y, character 8 is skipped, and the rest is the identity. For example, "01200340
             // cat" gives X 120, Y 34 and identity "cat". A line shorter than eight characters
-            // throws here, before the file is closed.
+            // throws here; the finally below still closes the file.
+            try
+            {
             while ((timeSpan = fileStart.ReadLine()) != null)
             {
                 string x = "";
@@ -568,9 +570,13 @@ namespace WpfApplication1
                         }
                 }
             }
-            // The task file is closed only after the last line is read. The log writer is closed
-            // elsewhere.
-            fileStart.Close();
+            }
+            finally
+            {
+                // The task file is closed after the last line is read, or when a line fails to
+                // parse. The log writer is closed elsewhere.
+                fileStart.Close();
+            }
 
             // Level and task count are set before ViewLev is called, so anything it reads from
             // them sees the new session's values.
