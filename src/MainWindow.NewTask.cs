@@ -1,15 +1,9 @@
 using System;
-using System.Media;
-using System.Runtime.Remoting.Messaging;
-using System.Timers;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using System.Windows.Threading;
-using System.Windows.Xps.Serialization;
-using System.Xml.Serialization;
 
 namespace WpfApplication1
 {
