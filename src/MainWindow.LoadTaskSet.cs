@@ -25,36 +25,36 @@ namespace WpfApplication1
             nameSred = fileStart.ReadLine();
             // Time and date are taken from two separate DateTime.Now reads. Both strings go into
             // the log file name and into its first line, so the name and the header always agree.
-            string timeSpan = DateTime.Now.ToString("HH_mm_ss");
+            string timeStamp = DateTime.Now.ToString("HH_mm_ss");
             // The "yyy" format writes the year with at least three digits, so a four-digit year
             // comes out in full, for example 2024_05_07.
-            string dateSpan = DateTime.Now.ToString("yyy_MM_dd");
+            string dateStamp = DateTime.Now.ToString("yyy_MM_dd");
 
             pathNameRez = Environment.CurrentDirectory + "\\Rez\\";
             // The log name joins the item, name box, password box, date and time with spaces.
             // Because the time is in seconds, two sessions started in the same second by the same
             // person on the same item would get the same file name.
-            string fileName = pathNameRez + selectedItem + " " + textBoxName.Text + " " + textBoxPassword.Text + " " + dateSpan + " " + timeSpan + ".txt";
+            string fileName = pathNameRez + selectedItem + " " + textBoxName.Text + " " + textBoxPassword.Text + " " + dateStamp + " " + timeStamp + ".txt";
             // filePishem stays open after this method returns, so later task steps can append to
             // the same log.
             filePishem = new StreamWriter(fileName);
 
-            filePishem.WriteLine(textBoxName.Text + " " + textBoxPassword.Text + " " + dateSpan + " " + timeSpan);
+            filePishem.WriteLine(textBoxName.Text + " " + textBoxPassword.Text + " " + dateStamp + " " + timeStamp);
             // The header line is flushed at once, so it is on disk even if reading the task file
             // fails further down.
             filePishem.Flush();
 
-            BitmapImage bmi1 = new BitmapImage();
-            bmi1.BeginInit();
-            bmi1.UriSource = new Uri(Environment.CurrentDirectory + "\\Data\\left.png", UriKind.Absolute);
-            bmi1.EndInit();
-            ImageButtonNumbLeft.Source = bmi1;
+            BitmapImage leftImage = new BitmapImage();
+            leftImage.BeginInit();
+            leftImage.UriSource = new Uri(Environment.CurrentDirectory + "\\Data\\left.png", UriKind.Absolute);
+            leftImage.EndInit();
+            ImageButtonNumbLeft.Source = leftImage;
 
-            BitmapImage bmi2 = new BitmapImage();
-            bmi2.BeginInit();
-            bmi2.UriSource = new Uri(Environment.CurrentDirectory + "\\Data\\right.png", UriKind.Absolute);
-            bmi2.EndInit();
-            ImageButtonNumbRight.Source = bmi2;
+            BitmapImage rightImage = new BitmapImage();
+            rightImage.BeginInit();
+            rightImage.UriSource = new Uri(Environment.CurrentDirectory + "\\Data\\right.png", UriKind.Absolute);
+            rightImage.EndInit();
+            ImageButtonNumbRight.Source = rightImage;
 
             // One cross image is loaded here and assigned to the hidden third border of every
             // marker, rather than one image per marker.
@@ -71,9 +71,9 @@ namespace WpfApplication1
             ImageKolobok.Source = goodImage;
 
             // узнаем сколько ассоциатов
-            timeSpan = "";
-            // timeSpan is reused from here on as the buffer for each coordinate line, and
-            // CountOfAssociates counts the lines read.
+            string line;
+            // line holds each coordinate line in turn, and CountOfAssociates counts the lines
+            // read.
             CountOfAssociates = 0;
             // Every remaining line has a fixed layout. Characters 0 to 3 are X, characters 4 to 7
             // are Y, character 8 is skipped, and the rest is the identity. For example, "01200340
@@ -81,12 +81,12 @@ namespace WpfApplication1
             // throws here; the finally below still closes the file.
             try
             {
-            while ((timeSpan = fileStart.ReadLine()) != null)
+            while ((line = fileStart.ReadLine()) != null)
             {
                 string x = "";
                 for (int i = 0; i < 4; i++)
                 {
-                    x = x + timeSpan[i].ToString();
+                    x = x + line[i].ToString();
                 }
                 // Convert.ToInt16 turns "0120" into 120. Four digits always fit the Int16 range.
                 // Non-digit text throws FormatException.
@@ -94,15 +94,15 @@ namespace WpfApplication1
                 x = "";
                 for (int i = 4; i < 8; i++)
                 {
-                    x = x + timeSpan[i].ToString();
+                    x = x + line[i].ToString();
                 }
                 NumberXY[CountOfAssociates, 1] = Convert.ToInt16(x);
                 x = "";
                 // The loop starts at 9, so the separator at index 8 is never part of the identity.
                 // A line of exactly nine characters gives an empty identity.
-                for (int i = 9; i < timeSpan.Length; i++)
+                for (int i = 9; i < line.Length; i++)
                 {
-                    x = x + timeSpan[i].ToString();
+                    x = x + line[i].ToString();
                 }
                 // Both arrays are filled at index CountOfAssociates before it is incremented, so
                 // row n-1 belongs to the nth line.
@@ -586,13 +586,13 @@ namespace WpfApplication1
             MaxFee = 0; // Money, set to zero
             textRating.Text = MaxFee.ToString();
 
-            // fileName is reused for the session line of the log. For example, item "set1", name
+            // The session line of the log. For example, item "set1", name
             // "Park" and 12 markers give "set1_Park 12".
-            fileName = selectedItem + "_" + nameSred + " " + CountOfAssociates.ToString();
+            string sessionLine = selectedItem + "_" + nameSred + " " + CountOfAssociates.ToString();
             // The window title shows the name read from the first line of the task file.
             MainWin.Title = "Tr@cK: " + nameSred;
 
-            filePishem.WriteLine(fileName);
+            filePishem.WriteLine(sessionLine);
             // These column headings name the fields of each later log record, in order. Entries
             // written elsewhere must keep this order.
             filePishem.WriteLine("Действие Правильность Вознаграждение Время Св_Вознагр Св_Леквидатор Св_Колоб Св_Подсвет Св_Ещё ЧтоКуда");
