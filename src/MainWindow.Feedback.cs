@@ -9,7 +9,7 @@ namespace WpfApplication1
     /// </summary>
     public partial class MainWindow : Window
     {
-        #region Назначение сервера ...
+        #region Обратная связь ...
         /// <summary>
         /// Refreshes the feedback shown to the trainee. Two separate rolls decide, independently of
         /// each other, whether the status picture with the error count appears and whether the

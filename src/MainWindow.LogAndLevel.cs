@@ -20,10 +20,8 @@ namespace WpfApplication1
             // Get the elapsed time as a TimeSpan value.
             TimeSpan ts = stopWatch.Elapsed;
             // Elapsed time in tenths of a second: minutes * 600 + seconds * 10 + the tenths digit.
-            // For example, 1 min 2.345 s gives 600 + 20 + 3 = 623. Both branches give the same
-            // value when the tenths digit is zero.
-            int tss = string.Format("{0:00}", ts.Milliseconds / 100) == "00" ? ts.Minutes * 600 + ts.Seconds * 10 :
-            ts.Minutes * 600 + ts.Seconds * 10 + ts.Milliseconds / 100;
+            // For example, 1 min 2.345 s gives 600 + 20 + 3 = 623.
+            int tss = ts.Minutes * 600 + ts.Seconds * 10 + ts.Milliseconds / 100;
 
             string s1 = "";
             string s2 = "";
@@ -462,7 +460,6 @@ namespace WpfApplication1
                     }
                     break;
             }
-            ;
         }
 
         /// <summary>
@@ -527,13 +524,13 @@ namespace WpfApplication1
                 // LevP is 0 only before any level has been set.
                 Lev = 1;
                 System.Windows.MessageBox.Show("Обучение завершено. Необходимо достичь десятого уровня (установить все соответствия без ошибок) и удержаться на нем.");
-            };
+            }
             // Level 0 comes from rounding a low ratio down, meaning many more actions than
             // associations. ViewLev then leaves the bar unchanged.
             if (Lev == 0)
             {
                 System.Windows.MessageBox.Show("Включен режим обучения.");
-            };
+            }
             // The bar is redrawn after Lev has its final value for this task.
             ViewLev();
         }

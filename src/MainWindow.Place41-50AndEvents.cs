@@ -818,20 +818,20 @@ namespace WpfApplication1
 
 
             int z = 0;
-            Boolean c = false;
+            Boolean found = false;
 
             // The loop only tests whether SelectedNumber appears among the first CountOfAssociates
             // rows. The while below then finds the first matching row, because the for loop leaves
             // z past the end.
             for (z = 0; z < CountOfAssociates; z++) {
                 if (Zadanie[z, 0] == SelectedNumber) {
-                    c = true;
+                    found = true;
                 }
             }
             // These two increments and the one after the if only matter on the not-found path. On
             // the found path z is reset to 0 first.
             z++; z++;
-            if (c){
+            if (found){
                 z = 0;
                 while (Zadanie[z, 0] != SelectedNumber){z++;}
 
