@@ -36,16 +36,16 @@ namespace WpfApplication1
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
                 // The link is stored as 1-based row numbers in Zadanie, not as the item and
                 // position numbers themselves.
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Column 1 of Zadanie holds position numbers. This finds the row for position 41.
                 while (Zadanie[j, 1] != 41) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
                 // For example, item row 3 linked to position row 7 gives "3_7". This is the pair
                 // written to the record by Zap.
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText41_1.Content = SelectedNumber.ToString();
                 borderText41_3.Visibility = Visibility.Visible;
@@ -92,16 +92,16 @@ namespace WpfApplication1
 
                 //выясняем что, зачем соединяем
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Finds the Zadanie row whose position column is 42. Its 1-based row index goes
                 // into column 1.
                 while (Zadanie[j, 1] != 42) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
                 // Item row and position row joined with "_" for the record.
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText42_1.Content = SelectedNumber.ToString();
                 borderText42_3.Visibility = Visibility.Visible;
@@ -143,14 +143,14 @@ namespace WpfApplication1
 
                 //выясняем что, зачем соединяем
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Finds the row for position 43. It must exist in column 1.
                 while (Zadanie[j, 1] != 43) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText43_1.Content = SelectedNumber.ToString();
                 borderText43_3.Visibility = Visibility.Visible;
@@ -192,14 +192,14 @@ namespace WpfApplication1
 
                 //выясняем что, зачем соединяем
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Finds the row for position 44.
                 while (Zadanie[j, 1] != 44) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText44_1.Content = SelectedNumber.ToString();
                 borderText44_3.Visibility = Visibility.Visible;
@@ -242,14 +242,14 @@ namespace WpfApplication1
 
                 //выясняем что, зачем соединяем
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Finds the row for position 45.
                 while (Zadanie[j, 1] != 45) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText45_1.Content = SelectedNumber.ToString();
                 borderText45_3.Visibility = Visibility.Visible;
@@ -293,14 +293,14 @@ namespace WpfApplication1
 
                 //выясняем что, зачем соединяем
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Finds the row for position 46.
                 while (Zadanie[j, 1] != 46) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText46_1.Content = SelectedNumber.ToString();
                 borderText46_3.Visibility = Visibility.Visible;
@@ -342,14 +342,14 @@ namespace WpfApplication1
 
                 //выясняем что, зачем соединяем
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Finds the row for position 47.
                 while (Zadanie[j, 1] != 47) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText47_1.Content = SelectedNumber.ToString();
                 borderText47_3.Visibility = Visibility.Visible;
@@ -391,14 +391,14 @@ namespace WpfApplication1
 
                 //выясняем что, зачем соединяем
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Finds the row for position 48.
                 while (Zadanie[j, 1] != 48) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText48_1.Content = SelectedNumber.ToString();
                 borderText48_3.Visibility = Visibility.Visible;
@@ -440,14 +440,14 @@ namespace WpfApplication1
 
                 //выясняем что, зачем соединяем
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Finds the row for position 49.
                 while (Zadanie[j, 1] != 49) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText49_1.Content = SelectedNumber.ToString();
                 borderText49_3.Visibility = Visibility.Visible;
@@ -489,14 +489,14 @@ namespace WpfApplication1
 
                 //выясняем что, зачем соединяем
                 while (Zadanie[j, 0] != SelectedNumber) { j++; }
-                SetAssociates[i, 0] = (j + 1);
+                SetAssociates[i, 0] = j + 1;
 
                 j = 0;
                 // Finds the row for position 50.
                 while (Zadanie[j, 1] != 50) { j++; }
-                SetAssociates[i, 1] = (j + 1);
+                SetAssociates[i, 1] = j + 1;
 
-                whatwhere = (SetAssociates[i, 0]).ToString() + "_" + (SetAssociates[i, 1]).ToString() + "";
+                whatwhere = SetAssociates[i, 0].ToString() + "_" + SetAssociates[i, 1].ToString();
 
                 borderText50_1.Content = SelectedNumber.ToString();
                 borderText50_3.Visibility = Visibility.Visible;
